@@ -51,7 +51,7 @@ public class DashboardItem : FullAuditedEntity<Guid>, IMultiTenant, IHasExtraPro
         Name = name;
         Position = position;
         OrderNum = orderNum;
-        // Stored as passed, so a null argument leaves ExtraProperties null.
-        ExtraProperties = extraProperties;
+        // A null argument starts the item with an empty dictionary for its display settings.
+        ExtraProperties = extraProperties ?? new ExtraPropertyDictionary();
     }
 }
